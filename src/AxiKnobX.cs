@@ -2358,4 +2358,302 @@ namespace AxisAnalogLibrary
 			}
 		}
 	}
+
+	public class IiKnobXEvents_OnKeyPressEvent
+	{
+		public short keyAscii;
+
+		public IiKnobXEvents_OnKeyPressEvent(short keyAscii)
+		{
+			this.keyAscii = keyAscii;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnKeyPressEventHandler(object sender, IiKnobXEvents_OnKeyPressEvent e);
+
+	public class IiKnobXEvents_OnMouseDownEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public IiKnobXEvents_OnMouseDownEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnMouseDownEventHandler(object sender, IiKnobXEvents_OnMouseDownEvent e);
+
+	public class IiKnobXEvents_OnMouseMoveEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public IiKnobXEvents_OnMouseMoveEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnMouseMoveEventHandler(object sender, IiKnobXEvents_OnMouseMoveEvent e);
+
+	public class IiKnobXEvents_OnMouseUpEvent
+	{
+		public short button;
+		public short shift;
+		public int x;
+		public int y;
+
+		public IiKnobXEvents_OnMouseUpEvent(short button, short shift, int x, int y)
+		{
+			this.button = button;
+			this.shift = shift;
+			this.x = x;
+			this.y = y;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnMouseUpEventHandler(object sender, IiKnobXEvents_OnMouseUpEvent e);
+
+	public class IiKnobXEvents_OnCustomizeTickLabelEvent
+	{
+		public int index;
+		public string label;
+
+		public IiKnobXEvents_OnCustomizeTickLabelEvent(int index, string label)
+		{
+			this.index = index;
+			this.label = label;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnCustomizeTickLabelEventHandler(object sender, IiKnobXEvents_OnCustomizeTickLabelEvent e);
+
+	public class IiKnobXEvents_OnKeyDownEvent
+	{
+		public short keyCode;
+		public short shift;
+
+		public IiKnobXEvents_OnKeyDownEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnKeyDownEventHandler(object sender, IiKnobXEvents_OnKeyDownEvent e);
+
+	public class IiKnobXEvents_OnKeyUpEvent
+	{
+		public short keyCode;
+		public short shift;
+
+		public IiKnobXEvents_OnKeyUpEvent(short keyCode, short shift)
+		{
+			this.keyCode = keyCode;
+			this.shift = shift;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnKeyUpEventHandler(object sender, IiKnobXEvents_OnKeyUpEvent e);
+
+	public class IiKnobXEvents_OnPositionOverLimitEvent
+	{
+		public int index;
+
+		public IiKnobXEvents_OnPositionOverLimitEvent(int index)
+		{
+			this.index = index;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnPositionOverLimitEventHandler(object sender, IiKnobXEvents_OnPositionOverLimitEvent e);
+
+	public class IiKnobXEvents_OnPositionUnderLimitEvent
+	{
+		public int index;
+
+		public IiKnobXEvents_OnPositionUnderLimitEvent(int index)
+		{
+			this.index = index;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnPositionUnderLimitEventHandler(object sender, IiKnobXEvents_OnPositionUnderLimitEvent e);
+
+	public class IiKnobXEvents_OnNewOPCDataEvent
+	{
+		public int index;
+
+		public IiKnobXEvents_OnNewOPCDataEvent(int index)
+		{
+			this.index = index;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnNewOPCDataEventHandler(object sender, IiKnobXEvents_OnNewOPCDataEvent e);
+
+	public class IiKnobXEvents_OnBeforeNewOPCDataEvent
+	{
+		public int index;
+		public object data;
+
+		public IiKnobXEvents_OnBeforeNewOPCDataEvent(int index, object data)
+		{
+			this.index = index;
+			this.data = data;
+		}
+	}
+
+	public delegate void IiKnobXEvents_OnBeforeNewOPCDataEventHandler(object sender, IiKnobXEvents_OnBeforeNewOPCDataEvent e);
+
+	/// <summary>
+	/// The sink that CreateSink connects to the native control. Each event builds its arguments,
+	/// raises the wrapper's event with the wrapper as sender, and copies every by-ref argument
+	/// back from the arguments object, so a value that a handler changes reaches the control.
+	/// </summary>
+	public class AxiKnobXEventMulticaster : isAnalogLibrary.IiKnobXEvents
+	{
+		private AxiKnobX parent;
+
+		public AxiKnobXEventMulticaster(AxiKnobX parent)
+		{
+			this.parent = parent;
+		}
+
+		public virtual void OnKeyPress(ref short keyAscii)
+		{
+			IiKnobXEvents_OnKeyPressEvent e = new IiKnobXEvents_OnKeyPressEvent(keyAscii);
+			parent.RaiseOnOnKeyPress(parent, e);
+			keyAscii = e.keyAscii;
+		}
+
+		public virtual void OnPositionChange()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnPositionChange(parent, e);
+		}
+
+		public virtual void OnCurrentMaxChange()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnCurrentMaxChange(parent, e);
+		}
+
+		public virtual void OnCurrentMinChange()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnCurrentMinChange(parent, e);
+		}
+
+		public virtual void OnClick()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnClick(parent, e);
+		}
+
+		public virtual void OnDblClick()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnDblClick(parent, e);
+		}
+
+		public virtual void OnMouseDown(short button, short shift, int x, int y)
+		{
+			IiKnobXEvents_OnMouseDownEvent e = new IiKnobXEvents_OnMouseDownEvent(button, shift, x, y);
+			parent.RaiseOnOnMouseDown(parent, e);
+		}
+
+		public virtual void OnMouseMove(short button, short shift, int x, int y)
+		{
+			IiKnobXEvents_OnMouseMoveEvent e = new IiKnobXEvents_OnMouseMoveEvent(button, shift, x, y);
+			parent.RaiseOnOnMouseMove(parent, e);
+		}
+
+		public virtual void OnMouseUp(short button, short shift, int x, int y)
+		{
+			IiKnobXEvents_OnMouseUpEvent e = new IiKnobXEvents_OnMouseUpEvent(button, shift, x, y);
+			parent.RaiseOnOnMouseUp(parent, e);
+		}
+
+		public virtual void OnPositionOverMax()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnPositionOverMax(parent, e);
+		}
+
+		public virtual void OnPositionUnderMin()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnPositionUnderMin(parent, e);
+		}
+
+		public virtual void OnCustomizeTickLabel(int index, ref string label)
+		{
+			IiKnobXEvents_OnCustomizeTickLabelEvent e = new IiKnobXEvents_OnCustomizeTickLabelEvent(index, label);
+			parent.RaiseOnOnCustomizeTickLabel(parent, e);
+			label = e.label;
+		}
+
+		public virtual void OnPositionChangeFinished()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnPositionChangeFinished(parent, e);
+		}
+
+		public virtual void OnKeyDown(ref short keyCode, short shift)
+		{
+			IiKnobXEvents_OnKeyDownEvent e = new IiKnobXEvents_OnKeyDownEvent(keyCode, shift);
+			parent.RaiseOnOnKeyDown(parent, e);
+			keyCode = e.keyCode;
+		}
+
+		public virtual void OnKeyUp(ref short keyCode, short shift)
+		{
+			IiKnobXEvents_OnKeyUpEvent e = new IiKnobXEvents_OnKeyUpEvent(keyCode, shift);
+			parent.RaiseOnOnKeyUp(parent, e);
+			keyCode = e.keyCode;
+		}
+
+		public virtual void OnPositionOverLimit(int index)
+		{
+			IiKnobXEvents_OnPositionOverLimitEvent e = new IiKnobXEvents_OnPositionOverLimitEvent(index);
+			parent.RaiseOnOnPositionOverLimit(parent, e);
+		}
+
+		public virtual void OnPositionUnderLimit(int index)
+		{
+			IiKnobXEvents_OnPositionUnderLimitEvent e = new IiKnobXEvents_OnPositionUnderLimitEvent(index);
+			parent.RaiseOnOnPositionUnderLimit(parent, e);
+		}
+
+		public virtual void OnPositionChangeUser()
+		{
+			EventArgs e = new EventArgs();
+			parent.RaiseOnOnPositionChangeUser(parent, e);
+		}
+
+		public virtual void OnNewOPCData(int index)
+		{
+			IiKnobXEvents_OnNewOPCDataEvent e = new IiKnobXEvents_OnNewOPCDataEvent(index);
+			parent.RaiseOnOnNewOPCData(parent, e);
+		}
+
+		public virtual void OnBeforeNewOPCData(int index, ref object data)
+		{
+			IiKnobXEvents_OnBeforeNewOPCDataEvent e = new IiKnobXEvents_OnBeforeNewOPCDataEvent(index, data);
+			parent.RaiseOnOnBeforeNewOPCData(parent, e);
+			data = e.data;
+		}
+	}
 }

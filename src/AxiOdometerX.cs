@@ -1623,4 +1623,209 @@ namespace AxisAnalogLibrary
             }
         }
     }
+
+    public class IiOdometerXEvents_OnKeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public IiOdometerXEvents_OnKeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnKeyDownEventHandler(object sender, IiOdometerXEvents_OnKeyDownEvent e);
+
+    public class IiOdometerXEvents_OnKeyPressEvent
+    {
+        public short keyAscii;
+
+        public IiOdometerXEvents_OnKeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnKeyPressEventHandler(object sender, IiOdometerXEvents_OnKeyPressEvent e);
+
+    public class IiOdometerXEvents_OnKeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public IiOdometerXEvents_OnKeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnKeyUpEventHandler(object sender, IiOdometerXEvents_OnKeyUpEvent e);
+
+    public class IiOdometerXEvents_OnMouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public IiOdometerXEvents_OnMouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnMouseDownEventHandler(object sender, IiOdometerXEvents_OnMouseDownEvent e);
+
+    public class IiOdometerXEvents_OnMouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public IiOdometerXEvents_OnMouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnMouseMoveEventHandler(object sender, IiOdometerXEvents_OnMouseMoveEvent e);
+
+    public class IiOdometerXEvents_OnMouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public IiOdometerXEvents_OnMouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnMouseUpEventHandler(object sender, IiOdometerXEvents_OnMouseUpEvent e);
+
+    public class IiOdometerXEvents_OnBeforeNewOPCDataEvent
+    {
+        public int index;
+        public object data;
+
+        public IiOdometerXEvents_OnBeforeNewOPCDataEvent(int index, object data)
+        {
+            this.index = index;
+            this.data = data;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnBeforeNewOPCDataEventHandler(object sender, IiOdometerXEvents_OnBeforeNewOPCDataEvent e);
+
+    public class IiOdometerXEvents_OnNewOPCDataEvent
+    {
+        public int index;
+
+        public IiOdometerXEvents_OnNewOPCDataEvent(int index)
+        {
+            this.index = index;
+        }
+    }
+
+    public delegate void IiOdometerXEvents_OnNewOPCDataEventHandler(object sender, IiOdometerXEvents_OnNewOPCDataEvent e);
+
+    /// <summary>
+    /// The sink that CreateSink connects to the native control. Each event builds its arguments,
+    /// raises the wrapper's event with the wrapper as sender, and copies every by-ref argument
+    /// back from the arguments object, so a value that a handler changes reaches the control.
+    /// </summary>
+    public class AxiOdometerXEventMulticaster : isAnalogLibrary.IiOdometerXEvents
+    {
+        private AxiOdometerX parent;
+
+        public AxiOdometerXEventMulticaster(AxiOdometerX parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void OnChange()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnChange(this.parent, e);
+        }
+
+        public virtual void OnClick()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnClick(this.parent, e);
+        }
+
+        public virtual void OnDblClick()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnDblClick(this.parent, e);
+        }
+
+        public virtual void OnKeyDown(ref short keyCode, short shift)
+        {
+            IiOdometerXEvents_OnKeyDownEvent e = new IiOdometerXEvents_OnKeyDownEvent(keyCode, shift);
+            this.parent.RaiseOnOnKeyDown(this.parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void OnKeyPress(ref short keyAscii)
+        {
+            IiOdometerXEvents_OnKeyPressEvent e = new IiOdometerXEvents_OnKeyPressEvent(keyAscii);
+            this.parent.RaiseOnOnKeyPress(this.parent, e);
+            keyAscii = e.keyAscii;
+        }
+
+        public virtual void OnKeyUp(ref short keyCode, short shift)
+        {
+            IiOdometerXEvents_OnKeyUpEvent e = new IiOdometerXEvents_OnKeyUpEvent(keyCode, shift);
+            this.parent.RaiseOnOnKeyUp(this.parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void OnMouseDown(short button, short shift, int x, int y)
+        {
+            IiOdometerXEvents_OnMouseDownEvent e = new IiOdometerXEvents_OnMouseDownEvent(button, shift, x, y);
+            this.parent.RaiseOnOnMouseDown(this.parent, e);
+        }
+
+        public virtual void OnMouseMove(short button, short shift, int x, int y)
+        {
+            IiOdometerXEvents_OnMouseMoveEvent e = new IiOdometerXEvents_OnMouseMoveEvent(button, shift, x, y);
+            this.parent.RaiseOnOnMouseMove(this.parent, e);
+        }
+
+        public virtual void OnMouseUp(short button, short shift, int x, int y)
+        {
+            IiOdometerXEvents_OnMouseUpEvent e = new IiOdometerXEvents_OnMouseUpEvent(button, shift, x, y);
+            this.parent.RaiseOnOnMouseUp(this.parent, e);
+        }
+
+        public virtual void OnBeforeNewOPCData(int index, ref object data)
+        {
+            IiOdometerXEvents_OnBeforeNewOPCDataEvent e = new IiOdometerXEvents_OnBeforeNewOPCDataEvent(index, data);
+            this.parent.RaiseOnOnBeforeNewOPCData(this.parent, e);
+            data = e.data;
+        }
+
+        public virtual void OnNewOPCData(int index)
+        {
+            IiOdometerXEvents_OnNewOPCDataEvent e = new IiOdometerXEvents_OnNewOPCDataEvent(index);
+            this.parent.RaiseOnOnNewOPCData(this.parent, e);
+        }
+    }
 }

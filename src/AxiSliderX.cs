@@ -2904,4 +2904,302 @@ namespace AxisAnalogLibrary
             }
         }
     }
+
+    public class IiSliderXEvents_OnKeyPressEvent
+    {
+        public short keyAscii;
+
+        public IiSliderXEvents_OnKeyPressEvent(short keyAscii)
+        {
+            this.keyAscii = keyAscii;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnKeyPressEventHandler(object sender, IiSliderXEvents_OnKeyPressEvent e);
+
+    public class IiSliderXEvents_OnMouseDownEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public IiSliderXEvents_OnMouseDownEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnMouseDownEventHandler(object sender, IiSliderXEvents_OnMouseDownEvent e);
+
+    public class IiSliderXEvents_OnMouseMoveEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public IiSliderXEvents_OnMouseMoveEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnMouseMoveEventHandler(object sender, IiSliderXEvents_OnMouseMoveEvent e);
+
+    public class IiSliderXEvents_OnMouseUpEvent
+    {
+        public short button;
+        public short shift;
+        public int x;
+        public int y;
+
+        public IiSliderXEvents_OnMouseUpEvent(short button, short shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnMouseUpEventHandler(object sender, IiSliderXEvents_OnMouseUpEvent e);
+
+    public class IiSliderXEvents_OnCustomizeTickLabelEvent
+    {
+        public int index;
+        public string label;
+
+        public IiSliderXEvents_OnCustomizeTickLabelEvent(int index, string label)
+        {
+            this.index = index;
+            this.label = label;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnCustomizeTickLabelEventHandler(object sender, IiSliderXEvents_OnCustomizeTickLabelEvent e);
+
+    public class IiSliderXEvents_OnKeyDownEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public IiSliderXEvents_OnKeyDownEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnKeyDownEventHandler(object sender, IiSliderXEvents_OnKeyDownEvent e);
+
+    public class IiSliderXEvents_OnKeyUpEvent
+    {
+        public short keyCode;
+        public short shift;
+
+        public IiSliderXEvents_OnKeyUpEvent(short keyCode, short shift)
+        {
+            this.keyCode = keyCode;
+            this.shift = shift;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnKeyUpEventHandler(object sender, IiSliderXEvents_OnKeyUpEvent e);
+
+    public class IiSliderXEvents_OnPositionOverLimitEvent
+    {
+        public int index;
+
+        public IiSliderXEvents_OnPositionOverLimitEvent(int index)
+        {
+            this.index = index;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnPositionOverLimitEventHandler(object sender, IiSliderXEvents_OnPositionOverLimitEvent e);
+
+    public class IiSliderXEvents_OnPositionUnderLimitEvent
+    {
+        public int index;
+
+        public IiSliderXEvents_OnPositionUnderLimitEvent(int index)
+        {
+            this.index = index;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnPositionUnderLimitEventHandler(object sender, IiSliderXEvents_OnPositionUnderLimitEvent e);
+
+    public class IiSliderXEvents_OnNewOPCDataEvent
+    {
+        public int index;
+
+        public IiSliderXEvents_OnNewOPCDataEvent(int index)
+        {
+            this.index = index;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnNewOPCDataEventHandler(object sender, IiSliderXEvents_OnNewOPCDataEvent e);
+
+    public class IiSliderXEvents_OnBeforeNewOPCDataEvent
+    {
+        public int index;
+        public object data;
+
+        public IiSliderXEvents_OnBeforeNewOPCDataEvent(int index, object data)
+        {
+            this.index = index;
+            this.data = data;
+        }
+    }
+
+    public delegate void IiSliderXEvents_OnBeforeNewOPCDataEventHandler(object sender, IiSliderXEvents_OnBeforeNewOPCDataEvent e);
+
+    /// <summary>
+    /// The sink that CreateSink connects to the native control. Each event builds its arguments,
+    /// raises the wrapper's event with the wrapper as sender, and copies every by-ref argument
+    /// back from the arguments object, so a value that a handler changes reaches the control.
+    /// </summary>
+    public class AxiSliderXEventMulticaster : isAnalogLibrary.IiSliderXEvents
+    {
+        private AxiSliderX parent;
+
+        public AxiSliderXEventMulticaster(AxiSliderX parent)
+        {
+            this.parent = parent;
+        }
+
+        public virtual void OnKeyPress(ref short keyAscii)
+        {
+            IiSliderXEvents_OnKeyPressEvent e = new IiSliderXEvents_OnKeyPressEvent(keyAscii);
+            this.parent.RaiseOnOnKeyPress(this.parent, e);
+            keyAscii = e.keyAscii;
+        }
+
+        public virtual void OnPositionChange()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnPositionChange(this.parent, e);
+        }
+
+        public virtual void OnCurrentMaxChange()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnCurrentMaxChange(this.parent, e);
+        }
+
+        public virtual void OnCurrentMinChange()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnCurrentMinChange(this.parent, e);
+        }
+
+        public virtual void OnClick()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnClick(this.parent, e);
+        }
+
+        public virtual void OnDblClick()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnDblClick(this.parent, e);
+        }
+
+        public virtual void OnMouseDown(short button, short shift, int x, int y)
+        {
+            IiSliderXEvents_OnMouseDownEvent e = new IiSliderXEvents_OnMouseDownEvent(button, shift, x, y);
+            this.parent.RaiseOnOnMouseDown(this.parent, e);
+        }
+
+        public virtual void OnMouseMove(short button, short shift, int x, int y)
+        {
+            IiSliderXEvents_OnMouseMoveEvent e = new IiSliderXEvents_OnMouseMoveEvent(button, shift, x, y);
+            this.parent.RaiseOnOnMouseMove(this.parent, e);
+        }
+
+        public virtual void OnMouseUp(short button, short shift, int x, int y)
+        {
+            IiSliderXEvents_OnMouseUpEvent e = new IiSliderXEvents_OnMouseUpEvent(button, shift, x, y);
+            this.parent.RaiseOnOnMouseUp(this.parent, e);
+        }
+
+        public virtual void OnPositionUnderMin()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnPositionUnderMin(this.parent, e);
+        }
+
+        public virtual void OnPositionOverMax()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnPositionOverMax(this.parent, e);
+        }
+
+        public virtual void OnCustomizeTickLabel(int index, ref string label)
+        {
+            IiSliderXEvents_OnCustomizeTickLabelEvent e = new IiSliderXEvents_OnCustomizeTickLabelEvent(index, label);
+            this.parent.RaiseOnOnCustomizeTickLabel(this.parent, e);
+            label = e.label;
+        }
+
+        public virtual void OnPositionChangeFinished()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnPositionChangeFinished(this.parent, e);
+        }
+
+        public virtual void OnKeyDown(ref short keyCode, short shift)
+        {
+            IiSliderXEvents_OnKeyDownEvent e = new IiSliderXEvents_OnKeyDownEvent(keyCode, shift);
+            this.parent.RaiseOnOnKeyDown(this.parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void OnKeyUp(ref short keyCode, short shift)
+        {
+            IiSliderXEvents_OnKeyUpEvent e = new IiSliderXEvents_OnKeyUpEvent(keyCode, shift);
+            this.parent.RaiseOnOnKeyUp(this.parent, e);
+            keyCode = e.keyCode;
+        }
+
+        public virtual void OnPositionOverLimit(int index)
+        {
+            IiSliderXEvents_OnPositionOverLimitEvent e = new IiSliderXEvents_OnPositionOverLimitEvent(index);
+            this.parent.RaiseOnOnPositionOverLimit(this.parent, e);
+        }
+
+        public virtual void OnPositionUnderLimit(int index)
+        {
+            IiSliderXEvents_OnPositionUnderLimitEvent e = new IiSliderXEvents_OnPositionUnderLimitEvent(index);
+            this.parent.RaiseOnOnPositionUnderLimit(this.parent, e);
+        }
+
+        public virtual void OnPositionChangeUser()
+        {
+            EventArgs e = new EventArgs();
+            this.parent.RaiseOnOnPositionChangeUser(this.parent, e);
+        }
+
+        public virtual void OnNewOPCData(int index)
+        {
+            IiSliderXEvents_OnNewOPCDataEvent e = new IiSliderXEvents_OnNewOPCDataEvent(index);
+            this.parent.RaiseOnOnNewOPCData(this.parent, e);
+        }
+
+        public virtual void OnBeforeNewOPCData(int index, ref object data)
+        {
+            IiSliderXEvents_OnBeforeNewOPCDataEvent e = new IiSliderXEvents_OnBeforeNewOPCDataEvent(index, data);
+            this.parent.RaiseOnOnBeforeNewOPCData(this.parent, e);
+            data = e.data;
+        }
+    }
 }

@@ -2656,4 +2656,290 @@ public class AxiThermometerX : AxHost
         }
     }
 }
+
+public class IiThermometerXEvents_OnMouseDownEvent
+{
+    public short button;
+    public short shift;
+    public int x;
+    public int y;
+
+    public IiThermometerXEvents_OnMouseDownEvent(short button, short shift, int x, int y)
+    {
+        this.button = button;
+        this.shift = shift;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnMouseDownEventHandler(object sender, IiThermometerXEvents_OnMouseDownEvent e);
+
+public class IiThermometerXEvents_OnMouseMoveEvent
+{
+    public short button;
+    public short shift;
+    public int x;
+    public int y;
+
+    public IiThermometerXEvents_OnMouseMoveEvent(short button, short shift, int x, int y)
+    {
+        this.button = button;
+        this.shift = shift;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnMouseMoveEventHandler(object sender, IiThermometerXEvents_OnMouseMoveEvent e);
+
+public class IiThermometerXEvents_OnMouseUpEvent
+{
+    public short button;
+    public short shift;
+    public int x;
+    public int y;
+
+    public IiThermometerXEvents_OnMouseUpEvent(short button, short shift, int x, int y)
+    {
+        this.button = button;
+        this.shift = shift;
+        this.x = x;
+        this.y = y;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnMouseUpEventHandler(object sender, IiThermometerXEvents_OnMouseUpEvent e);
+
+public class IiThermometerXEvents_OnPositionOverLimitEvent
+{
+    public int index;
+
+    public IiThermometerXEvents_OnPositionOverLimitEvent(int index)
+    {
+        this.index = index;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnPositionOverLimitEventHandler(object sender, IiThermometerXEvents_OnPositionOverLimitEvent e);
+
+public class IiThermometerXEvents_OnPositionUnderLimitEvent
+{
+    public int index;
+
+    public IiThermometerXEvents_OnPositionUnderLimitEvent(int index)
+    {
+        this.index = index;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnPositionUnderLimitEventHandler(object sender, IiThermometerXEvents_OnPositionUnderLimitEvent e);
+
+public class IiThermometerXEvents_OnCustomizeTickLabelEvent
+{
+    public int index;
+    public string label;
+
+    public IiThermometerXEvents_OnCustomizeTickLabelEvent(int index, string label)
+    {
+        this.index = index;
+        this.label = label;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnCustomizeTickLabelEventHandler(object sender, IiThermometerXEvents_OnCustomizeTickLabelEvent e);
+
+public class IiThermometerXEvents_OnNewOPCDataEvent
+{
+    public int index;
+
+    public IiThermometerXEvents_OnNewOPCDataEvent(int index)
+    {
+        this.index = index;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnNewOPCDataEventHandler(object sender, IiThermometerXEvents_OnNewOPCDataEvent e);
+
+public class IiThermometerXEvents_OnBeforeNewOPCDataEvent
+{
+    public int index;
+    public object data;
+
+    public IiThermometerXEvents_OnBeforeNewOPCDataEvent(int index, object data)
+    {
+        this.index = index;
+        this.data = data;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnBeforeNewOPCDataEventHandler(object sender, IiThermometerXEvents_OnBeforeNewOPCDataEvent e);
+
+public class IiThermometerXEvents_OnKeyPressEvent
+{
+    public short keyAscii;
+
+    public IiThermometerXEvents_OnKeyPressEvent(short keyAscii)
+    {
+        this.keyAscii = keyAscii;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnKeyPressEventHandler(object sender, IiThermometerXEvents_OnKeyPressEvent e);
+
+public class IiThermometerXEvents_OnKeyDownEvent
+{
+    public short keyCode;
+    public short shift;
+
+    public IiThermometerXEvents_OnKeyDownEvent(short keyCode, short shift)
+    {
+        this.keyCode = keyCode;
+        this.shift = shift;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnKeyDownEventHandler(object sender, IiThermometerXEvents_OnKeyDownEvent e);
+
+public class IiThermometerXEvents_OnKeyUpEvent
+{
+    public short keyCode;
+    public short shift;
+
+    public IiThermometerXEvents_OnKeyUpEvent(short keyCode, short shift)
+    {
+        this.keyCode = keyCode;
+        this.shift = shift;
+    }
+}
+
+public delegate void IiThermometerXEvents_OnKeyUpEventHandler(object sender, IiThermometerXEvents_OnKeyUpEvent e);
+
+/// <summary>
+/// The sink that CreateSink connects to the native control. Each event builds its arguments,
+/// raises the wrapper's event with the wrapper as sender, and copies every by-ref argument
+/// back from the arguments object, so a value that a handler changes reaches the control.
+/// </summary>
+public class AxiThermometerXEventMulticaster : isAnalogLibrary.IiThermometerXEvents
+{
+    private AxiThermometerX parent;
+
+    public AxiThermometerXEventMulticaster(AxiThermometerX parent)
+    {
+        this.parent = parent;
+    }
+
+    public virtual void OnPositionChange()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnPositionChange(this.parent, e);
+    }
+
+    public virtual void OnCurrentMaxChange()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnCurrentMaxChange(this.parent, e);
+    }
+
+    public virtual void OnCurrentMinChange()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnCurrentMinChange(this.parent, e);
+    }
+
+    public virtual void OnClick()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnClick(this.parent, e);
+    }
+
+    public virtual void OnDblClick()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnDblClick(this.parent, e);
+    }
+
+    public virtual void OnMouseDown(short button, short shift, int x, int y)
+    {
+        IiThermometerXEvents_OnMouseDownEvent e = new IiThermometerXEvents_OnMouseDownEvent(button, shift, x, y);
+        this.parent.RaiseOnOnMouseDown(this.parent, e);
+    }
+
+    public virtual void OnMouseMove(short button, short shift, int x, int y)
+    {
+        IiThermometerXEvents_OnMouseMoveEvent e = new IiThermometerXEvents_OnMouseMoveEvent(button, shift, x, y);
+        this.parent.RaiseOnOnMouseMove(this.parent, e);
+    }
+
+    public virtual void OnMouseUp(short button, short shift, int x, int y)
+    {
+        IiThermometerXEvents_OnMouseUpEvent e = new IiThermometerXEvents_OnMouseUpEvent(button, shift, x, y);
+        this.parent.RaiseOnOnMouseUp(this.parent, e);
+    }
+
+    public virtual void OnPositionOverMax()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnPositionOverMax(this.parent, e);
+    }
+
+    public virtual void OnPositionUnderMin()
+    {
+        System.EventArgs e = new System.EventArgs();
+        this.parent.RaiseOnOnPositionUnderMin(this.parent, e);
+    }
+
+    public virtual void OnPositionOverLimit(int index)
+    {
+        IiThermometerXEvents_OnPositionOverLimitEvent e = new IiThermometerXEvents_OnPositionOverLimitEvent(index);
+        this.parent.RaiseOnOnPositionOverLimit(this.parent, e);
+    }
+
+    public virtual void OnPositionUnderLimit(int index)
+    {
+        IiThermometerXEvents_OnPositionUnderLimitEvent e = new IiThermometerXEvents_OnPositionUnderLimitEvent(index);
+        this.parent.RaiseOnOnPositionUnderLimit(this.parent, e);
+    }
+
+    public virtual void OnCustomizeTickLabel(int index, ref string label)
+    {
+        IiThermometerXEvents_OnCustomizeTickLabelEvent e = new IiThermometerXEvents_OnCustomizeTickLabelEvent(index, label);
+        this.parent.RaiseOnOnCustomizeTickLabel(this.parent, e);
+        label = e.label;
+    }
+
+    public virtual void OnNewOPCData(int index)
+    {
+        IiThermometerXEvents_OnNewOPCDataEvent e = new IiThermometerXEvents_OnNewOPCDataEvent(index);
+        this.parent.RaiseOnOnNewOPCData(this.parent, e);
+    }
+
+    public virtual void OnBeforeNewOPCData(int index, ref object data)
+    {
+        IiThermometerXEvents_OnBeforeNewOPCDataEvent e = new IiThermometerXEvents_OnBeforeNewOPCDataEvent(index, data);
+        this.parent.RaiseOnOnBeforeNewOPCData(this.parent, e);
+        data = e.data;
+    }
+
+    public virtual void OnKeyPress(ref short keyAscii)
+    {
+        IiThermometerXEvents_OnKeyPressEvent e = new IiThermometerXEvents_OnKeyPressEvent(keyAscii);
+        this.parent.RaiseOnOnKeyPress(this.parent, e);
+        keyAscii = e.keyAscii;
+    }
+
+    public virtual void OnKeyDown(ref short keyCode, short shift)
+    {
+        IiThermometerXEvents_OnKeyDownEvent e = new IiThermometerXEvents_OnKeyDownEvent(keyCode, shift);
+        this.parent.RaiseOnOnKeyDown(this.parent, e);
+        keyCode = e.keyCode;
+    }
+
+    public virtual void OnKeyUp(ref short keyCode, short shift)
+    {
+        IiThermometerXEvents_OnKeyUpEvent e = new IiThermometerXEvents_OnKeyUpEvent(keyCode, shift);
+        this.parent.RaiseOnOnKeyUp(this.parent, e);
+        keyCode = e.keyCode;
+    }
+}
 }
