@@ -1,6 +1,6 @@
-// Stand-in for the interop assembly that the native ThermometerX control's type library would give:
-// declarations only, with the members that AxisAnalogLibrary.AxiThermometerX calls. It holds no
-// control; on Windows, AxHost creates the real one from its CLSID.
+// Stand-in for the interop assembly that the native ThermometerX control's type library would
+// give: declarations only, with the members that AxisAnalogLibrary.AxiThermometerX calls. It holds
+// no control; on Windows, AxHost creates the real one from its CLSID.
 namespace isAnalogLibrary
 {
     public interface IiThermometerX
