@@ -1678,8 +1678,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.GetOPCItemActive(index);
-			return ret;
+			return ocx.GetOPCItemActive(index);
 		}
 		
 		public virtual string GetOPCItemGroupName(int index)
@@ -1688,8 +1687,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetOPCItemGroupName(index);
-			return ret;
+			return ocx.GetOPCItemGroupName(index);
 		}
 		
 		public virtual void SetOPCItemGroupName(int index,string value)
@@ -1729,8 +1727,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object ret = ocx.GetBytesPNG(compression);
-			return ret;
+			return ocx.GetBytesPNG(compression);
 		}
 		
 		public virtual void SaveImageToPNG(string fileName,int compression)
@@ -1797,8 +1794,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = ocx.GetObjectPointer();
-			return ret;
+			return ocx.GetObjectPointer();
 		}
 		
 		public virtual System.Object GetBytesJPEG(int compression,bool progressive)
@@ -1807,8 +1803,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object ret = ocx.GetBytesJPEG(compression,progressive);
-			return ret;
+			return ocx.GetBytesJPEG(compression,progressive);
 		}
 		
 		public virtual void SavePropertiesToFile(string fileName)
@@ -1866,8 +1861,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			object ret = ocx.GetOPCItemData(index);
-			return ret;
+			return ocx.GetOPCItemData(index);
 		}
 		
 		public virtual short GetOPCItemQuality(int index)
@@ -1876,22 +1870,16 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short ret = ocx.GetOPCItemQuality(index);
-			return ret;
+			return ocx.GetOPCItemQuality(index);
 		}
 		
-		/// <summary>
-		/// The native value is cast to double before it is returned, so callers always receive a
-		/// double.
-		/// </summary>
 		public virtual double GetOPCItemTimeStamp(int index)
 		{
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			double ret = (double) ocx.GetOPCItemTimeStamp(index);
-			return ret;
+			return ocx.GetOPCItemTimeStamp(index);
 		}
 		
 		public virtual void SetOPCItemData(int index,object value)
@@ -1958,8 +1946,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = ocx.OPCAddItem();
-			return ret;
+			return ocx.OPCAddItem();
 		}
 		
 		public virtual int OPCItemCount()
@@ -1968,8 +1955,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = ocx.OPCItemCount();
-			return ret;
+			return ocx.OPCItemCount();
 		}
 		
 		public virtual void OPCRemoveAllItems()
@@ -2005,8 +1991,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetOPCItemComputerName(index);
-			return ret;
+			return ocx.GetOPCItemComputerName(index);
 		}
 		
 		public virtual string GetOPCItemServerName(int index)
@@ -2015,8 +2000,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetOPCItemServerName(index);
-			return ret;
+			return ocx.GetOPCItemServerName(index);
 		}
 		
 		public virtual string GetOPCItemItemName(int index)
@@ -2025,8 +2009,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetOPCItemItemName(index);
-			return ret;
+			return ocx.GetOPCItemItemName(index);
 		}
 		
 		public virtual string GetOPCItemPropertyName(int index)
@@ -2035,8 +2018,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string ret = ocx.GetOPCItemPropertyName(index);
-			return ret;
+			return ocx.GetOPCItemPropertyName(index);
 		}
 		
 		public virtual bool GetOPCItemAutoConnect(int index)
@@ -2045,8 +2027,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = ocx.GetOPCItemAutoConnect(index);
-			return ret;
+			return ocx.GetOPCItemAutoConnect(index);
 		}
 		
 		public virtual int GetOPCItemUpdateRate(int index)
@@ -2055,8 +2036,7 @@ namespace AxisAnalogLibrary
 			{
 				throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int ret = ocx.GetOPCItemUpdateRate(index);
-			return ret;
+			return ocx.GetOPCItemUpdateRate(index);
 		}
 		
 		public virtual void SetOPCItemComputerName(int index,string value)

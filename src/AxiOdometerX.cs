@@ -488,16 +488,13 @@ namespace AxisAnalogLibrary
             return this.ocx.GetOPCItemQuality(index);
         }
 
-        /// <summary>
-        /// The control's timestamp value is converted to double before it is returned.
-        /// </summary>
         public virtual double GetOPCItemTimeStamp(int index)
         {
             if (this.ocx == null)
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) this.ocx.GetOPCItemTimeStamp(index);
+            return this.ocx.GetOPCItemTimeStamp(index);
         }
 
         /// <summary>

@@ -744,7 +744,7 @@ namespace AxisAnalogLibrary
                 }
                 // The returned Font is converted from the control's font. Changing it does not
                 // change the control until it is assigned back.
-                return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.TickLabelFont)));
+                return AxHost.GetFontFromIFont(this.ocx.TickLabelFont);
             }
             set
             {
@@ -1053,7 +1053,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.BackGroundPicture)));
+                return AxHost.GetPictureFromIPicture(this.ocx.BackGroundPicture);
             }
             set
             {
@@ -1503,7 +1503,7 @@ namespace AxisAnalogLibrary
                 {
                     throw new AxHost.InvalidActiveXStateException("PointerBitmap", AxHost.ActiveXInvokeKind.PropertyGet);
                 }
-                return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.PointerBitmap)));
+                return AxHost.GetPictureFromIPicture(this.ocx.PointerBitmap);
             }
             set
             {
@@ -2209,8 +2209,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object varTemp0 = this.ocx.GetOPCItemData(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemData(index);
         }
         
         /// <summary>
@@ -2222,8 +2221,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short varTemp0 = this.ocx.GetOPCItemQuality(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemQuality(index);
         }
         
         public virtual double GetOPCItemTimeStamp(int index)
@@ -2232,9 +2230,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The control's timestamp is cast to double on return.
-            double varTemp0 = ((double)(this.ocx.GetOPCItemTimeStamp(index)));
-            return varTemp0;
+            return this.ocx.GetOPCItemTimeStamp(index);
         }
         
         public virtual void SetOPCItemData(int index, object value)
@@ -2252,8 +2248,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool varTemp0 = this.ocx.GetOPCItemActive(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemActive(index);
         }
         
         public virtual string GetOPCItemGroupName(int index)
@@ -2262,8 +2257,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string varTemp0 = this.ocx.GetOPCItemGroupName(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemGroupName(index);
         }
         
         public virtual void SetOPCItemGroupName(int index, string value)
@@ -2307,8 +2301,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object varTemp0 = this.ocx.GetBytesPNG(compression);
-            return varTemp0;
+            return this.ocx.GetBytesPNG(compression);
         }
         
         public virtual void SaveImageToBitmap(string fileName)
@@ -2347,8 +2340,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int varTemp0 = this.ocx.OPCAddItem();
-            return varTemp0;
+            return this.ocx.OPCAddItem();
         }
         
         public virtual int OPCItemCount()
@@ -2357,8 +2349,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int varTemp0 = this.ocx.OPCItemCount();
-            return varTemp0;
+            return this.ocx.OPCItemCount();
         }
         
         public virtual void OPCRemoveAllItems()
@@ -2394,8 +2385,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string varTemp0 = this.ocx.GetOPCItemComputerName(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemComputerName(index);
         }
         
         public virtual string GetOPCItemServerName(int index)
@@ -2404,8 +2394,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string varTemp0 = this.ocx.GetOPCItemServerName(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemServerName(index);
         }
         
         public virtual string GetOPCItemItemName(int index)
@@ -2414,8 +2403,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string varTemp0 = this.ocx.GetOPCItemItemName(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemItemName(index);
         }
         
         public virtual string GetOPCItemPropertyName(int index)
@@ -2424,8 +2412,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string varTemp0 = this.ocx.GetOPCItemPropertyName(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemPropertyName(index);
         }
         
         public virtual bool GetOPCItemAutoConnect(int index)
@@ -2434,8 +2421,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool varTemp0 = this.ocx.GetOPCItemAutoConnect(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemAutoConnect(index);
         }
         
         public virtual int GetOPCItemUpdateRate(int index)
@@ -2444,8 +2430,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int varTemp0 = this.ocx.GetOPCItemUpdateRate(index);
-            return varTemp0;
+            return this.ocx.GetOPCItemUpdateRate(index);
         }
         
         public virtual void SetOPCItemComputerName(int index, string value)
@@ -2521,8 +2506,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int varTemp0 = this.ocx.GetObjectPointer();
-            return varTemp0;
+            return this.ocx.GetObjectPointer();
         }
         
         /// <summary>
@@ -2534,8 +2518,7 @@ namespace AxisAnalogLibrary
             {
                 throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object varTemp0 = this.ocx.GetBytesJPEG(compression, progressive);
-            return varTemp0;
+            return this.ocx.GetBytesJPEG(compression, progressive);
         }
         
         /// <summary>

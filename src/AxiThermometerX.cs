@@ -781,7 +781,7 @@ public class AxiThermometerX : AxHost
             {
                     throw new AxHost.InvalidActiveXStateException("TickLabelFont", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return ((System.Drawing.Font)(AxHost.GetFontFromIFont(this.ocx.TickLabelFont)));
+            return AxHost.GetFontFromIFont(this.ocx.TickLabelFont);
         }
         // The font is converted to an IFontDisp before assignment. Changing the Font object after
         // assigning it does not update the control.
@@ -1062,7 +1062,7 @@ public class AxiThermometerX : AxHost
             {
                     throw new AxHost.InvalidActiveXStateException("BackGroundPicture", AxHost.ActiveXInvokeKind.PropertyGet);
             }
-            return ((System.Drawing.Image)(AxHost.GetPictureFromIPicture(this.ocx.BackGroundPicture)));
+            return AxHost.GetPictureFromIPicture(this.ocx.BackGroundPicture);
         }
         // The Image is converted to an IPictureDisp. Later edits to the Image object are not seen
         // by the control.
@@ -1664,13 +1664,11 @@ public class AxiThermometerX : AxHost
     {
         // The item value comes back as object, because the COM side returns a VARIANT. Callers
         // must check its runtime type.
-        object _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemData", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemData(index);
-        return _retval;
+        return this.ocx.GetOPCItemData(index);
     }
 
     ///<summary>Returns item Quality of selected item</summary>
@@ -1678,27 +1676,21 @@ public class AxiThermometerX : AxHost
     {
         // Quality is returned as the raw 16-bit value from the control. It is not interpreted
         // here.
-        short _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemQuality", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemQuality(index);
-        return _retval;
+        return this.ocx.GetOPCItemQuality(index);
     }
 
     ///<summary>Returns item TimeStamp of selected item.</summary>
     public virtual double GetOPCItemTimeStamp(int index)
     {
-        double _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemTimeStamp", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        // The interop return value is cast to double. The cast is a pass-through of the numeric
-        // timestamp, with no conversion of its format.
-        _retval = ((double)(this.ocx.GetOPCItemTimeStamp(index)));
-        return _retval;
+        return this.ocx.GetOPCItemTimeStamp(index);
     }
 
     ///<summary>Sets item value for input items</summary>
@@ -1716,25 +1708,21 @@ public class AxiThermometerX : AxHost
     ///<summary>Returns item active status of selected item</summary>
     public virtual bool GetOPCItemActive(int index)
     {
-        bool _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemActive", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemActive(index);
-        return _retval;
+        return this.ocx.GetOPCItemActive(index);
     }
 
     ///<summary>Gets Item group name for selected item</summary>
     public virtual string GetOPCItemGroupName(int index)
     {
-        string _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemGroupName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemGroupName(index);
-        return _retval;
+        return this.ocx.GetOPCItemGroupName(index);
     }
 
     ///<summary>Sets Item group name for selected item</summary>
@@ -1772,13 +1760,11 @@ public class AxiThermometerX : AxHost
     {
         // Returned as object. The summary says it holds the PNG bytes, so callers cast it to
         // byte[].
-        object _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetBytesPNG", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetBytesPNG(compression);
-        return _retval;
+        return this.ocx.GetBytesPNG(compression);
     }
 
     ///<summary>Saves the image to bitmap (.BMP) file.</summary>
@@ -1816,26 +1802,22 @@ public class AxiThermometerX : AxHost
     public virtual int OPCAddItem()
     {
         // The index returned here is the one to pass to the other OPC item methods for this item.
-        int _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("OPCAddItem", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.OPCAddItem();
-        return _retval;
+        return this.ocx.OPCAddItem();
     }
 
     ///<summary>Returns number of items</summary>
     public virtual int OPCItemCount()
     {
         // This is a method call rather than a property, so each call goes to the control.
-        int _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("OPCItemCount", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.OPCItemCount();
-        return _retval;
+        return this.ocx.OPCItemCount();
     }
 
     ///<summary>Remove all OPC items</summary>
@@ -1871,73 +1853,61 @@ public class AxiThermometerX : AxHost
     ///<summary>Returns computer name of selected item</summary>
     public virtual string GetOPCItemComputerName(int index)
     {
-        string _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemComputerName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemComputerName(index);
-        return _retval;
+        return this.ocx.GetOPCItemComputerName(index);
     }
 
     ///<summary>Returns OPC server name of selected item</summary>
     public virtual string GetOPCItemServerName(int index)
     {
-        string _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemServerName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemServerName(index);
-        return _retval;
+        return this.ocx.GetOPCItemServerName(index);
     }
 
     ///<summary>Returns OPC item name of selected item</summary>
     public virtual string GetOPCItemItemName(int index)
     {
-        string _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemItemName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemItemName(index);
-        return _retval;
+        return this.ocx.GetOPCItemItemName(index);
     }
 
     ///<summary>Returns OPC property name of selected item</summary>
     public virtual string GetOPCItemPropertyName(int index)
     {
-        string _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemPropertyName", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemPropertyName(index);
-        return _retval;
+        return this.ocx.GetOPCItemPropertyName(index);
     }
 
     ///<summary>Returns state of OPC item AutoConnect property.</summary>
     public virtual bool GetOPCItemAutoConnect(int index)
     {
-        bool _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemAutoConnect", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemAutoConnect(index);
-        return _retval;
+        return this.ocx.GetOPCItemAutoConnect(index);
     }
 
     ///<summary>Returns selected item Update Rate value</summary>
     public virtual int GetOPCItemUpdateRate(int index)
     {
-        int _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetOPCItemUpdateRate", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetOPCItemUpdateRate(index);
-        return _retval;
+        return this.ocx.GetOPCItemUpdateRate(index);
     }
 
     ///<summary>Sets OPC Computer name of selected item</summary>
@@ -2015,26 +1985,22 @@ public class AxiThermometerX : AxHost
     {
         // The pointer is returned as an int. Its width matches the interop signature, not the
         // process bitness.
-        int _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetObjectPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetObjectPointer();
-        return _retval;
+        return this.ocx.GetObjectPointer();
     }
 
     ///<summary>Gets the content of the control in JPEG format as a byte array.</summary>
     public virtual object GetBytesJPEG(int compression, bool progressive)
     {
         // Returned as object for the same reason as GetBytesPNG. Cast it to reach the JPEG bytes.
-        object _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetBytesJPEG", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetBytesJPEG(compression, progressive);
-        return _retval;
+        return this.ocx.GetBytesJPEG(compression, progressive);
     }
 
     ///<summary>The SavePropertiesToFile() method saves the state of a control to file, in order to import them again using LoadPropertiesFromFile method.</summary>
@@ -2124,28 +2090,21 @@ public class AxiThermometerX : AxHost
     {
         // The getter returns a Color. The matching setter, SetLimitLowerPointerColor, takes the
         // raw OLE uint instead.
-        System.Drawing.Color _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitLowerPointerColor", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        uint value;
-        // The raw OLE color is read first, then converted below.
-        value = this.ocx.GetLimitLowerPointerColor(index);
-        _retval = AxHost.GetColorFromOleColor(value);
-        return _retval;
+        return AxHost.GetColorFromOleColor(this.ocx.GetLimitLowerPointerColor(index));
     }
 
     ///<summary>Gets if the lower alarm limit pointer is visible.</summary>
     public virtual bool GetLimitShowLowerPointer(int index)
     {
-        bool _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitShowLowerPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetLimitShowLowerPointer(index);
-        return _retval;
+        return this.ocx.GetLimitShowLowerPointer(index);
     }
 
     ///<summary>Sets the color of the lower alarm pointer.</summary>
@@ -2280,51 +2239,41 @@ public class AxiThermometerX : AxHost
     ///<summary>Gets the high range limit of an alarm limit.</summary>
     public virtual double GetLimitUpperValue(int index)
     {
-        double _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitUpperValue", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        // The interop result is cast to double and returned unchanged.
-        _retval = ((double)(this.ocx.GetLimitUpperValue(index)));
-        return _retval;
+        return this.ocx.GetLimitUpperValue(index);
     }
 
     ///<summary>Gets the low range limit of an alarm limit.</summary>
     public virtual double GetLimitLowerValue(int index)
     {
-        double _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitLowerValue", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        // The interop result is cast to double and returned unchanged.
-        _retval = ((double)(this.ocx.GetLimitLowerValue(index)));
-        return _retval;
+        return this.ocx.GetLimitLowerValue(index);
     }
 
     ///<summary>Gets the width in pixels of limit pointers.</summary>
     public virtual int GetLimitPointerSize(int index)
     {
-        int _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitPointerSize", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetLimitPointerSize(index);
-        return _retval;
+        return this.ocx.GetLimitPointerSize(index);
     }
 
     ///<summary>Gets the margin in pixels of the alarm limit pointers.</summary>
     public virtual int GetLimitPointerMargin(int index)
     {
-        int _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitPointerMargin", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetLimitPointerMargin(index);
-        return _retval;
+        return this.ocx.GetLimitPointerMargin(index);
     }
 
     ///<summary>Gets the color of the upper alarm pointer.</summary>
@@ -2332,39 +2281,31 @@ public class AxiThermometerX : AxHost
     {
         // Converted from OLE form like the lower pointer color. The setter for this color also
         // takes a raw uint.
-        System.Drawing.Color _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitUpperPointerColor", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        uint value;
-        value = this.ocx.GetLimitUpperPointerColor(index);
-        _retval = AxHost.GetColorFromOleColor(value);
-        return _retval;
+        return AxHost.GetColorFromOleColor(this.ocx.GetLimitUpperPointerColor(index));
     }
 
     ///<summary>Gets if the upper alarm limit pointer is visible.</summary>
     public virtual bool GetLimitShowUpperPointer(int index)
     {
-        bool _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitShowUpperPointer", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetLimitShowUpperPointer(index);
-        return _retval;
+        return this.ocx.GetLimitShowUpperPointer(index);
     }
 
     ///<summary>Gets on which side of the scale the alarm pointers are drawn.</summary>
     public virtual bool GetLimitDrawScaleSide(int index)
     {
-        bool _retval;
         if ((this.ocx == null))
         {
             throw new AxHost.InvalidActiveXStateException("GetLimitDrawScaleSide", AxHost.ActiveXInvokeKind.MethodInvoke);
         }
-        _retval = this.ocx.GetLimitDrawScaleSide(index);
-        return _retval;
+        return this.ocx.GetLimitDrawScaleSide(index);
     }
 
     ///<summary>Sets the upper range limit in the limits collection, given its index.</summary>
