@@ -54,37 +54,37 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                EventHandler handler2;
+                EventHandler snapshot;
                 // Take a snapshot of the current list. The loop keeps retrying until no other
                 // thread has replaced the field between this read and the exchange.
-                EventHandler onChange = this.onChange;
+                EventHandler current = this.onChange;
                 do
                 {
-                    handler2 = onChange;
+                    snapshot = current;
                     // Delegate.Combine builds a new list rather than changing the old one. This
-                    // means the snapshot in handler2 remains a valid comparison value.
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    // The exchange stores handler3 only if the field still holds handler2. It
+                    // means snapshot remains a valid comparison value.
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    // The exchange stores updated only if the field still holds snapshot. It
                     // always returns what the field held before the call, so a mismatch means
                     // another thread won the race.
-                    onChange = Interlocked.CompareExchange<EventHandler>(ref this.onChange, handler3, handler2);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onChange, updated, snapshot);
                 }
-                while (onChange != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler onChange = this.onChange;
+                EventHandler snapshot;
+                EventHandler current = this.onChange;
                 do
                 {
-                    handler2 = onChange;
+                    snapshot = current;
                     // If value is not in the list, or is null, Delegate.Remove returns the list
                     // unchanged. The exchange then succeeds without any effect. If the last
                     // handler is removed, the field becomes null.
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    onChange = Interlocked.CompareExchange<EventHandler>(ref this.onChange, handler3, handler2);
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onChange, updated, snapshot);
                 }
-                while (onChange != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -92,27 +92,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                EventHandler handler2;
-                EventHandler onClick = this.onClick;
+                EventHandler snapshot;
+                EventHandler current = this.onClick;
                 do
                 {
-                    handler2 = onClick;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    onClick = Interlocked.CompareExchange<EventHandler>(ref this.onClick, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onClick, updated, snapshot);
                 }
-                while (onClick != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler onClick = this.onClick;
+                EventHandler snapshot;
+                EventHandler current = this.onClick;
                 do
                 {
-                    handler2 = onClick;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    onClick = Interlocked.CompareExchange<EventHandler>(ref this.onClick, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onClick, updated, snapshot);
                 }
-                while (onClick != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -120,27 +120,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                EventHandler handler2;
-                EventHandler onDblClick = this.onDblClick;
+                EventHandler snapshot;
+                EventHandler current = this.onDblClick;
                 do
                 {
-                    handler2 = onDblClick;
-                    EventHandler handler3 = (EventHandler) Delegate.Combine(handler2, value);
-                    onDblClick = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, updated, snapshot);
                 }
-                while (onDblClick != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                EventHandler handler2;
-                EventHandler onDblClick = this.onDblClick;
+                EventHandler snapshot;
+                EventHandler current = this.onDblClick;
                 do
                 {
-                    handler2 = onDblClick;
-                    EventHandler handler3 = (EventHandler) Delegate.Remove(handler2, value);
-                    onDblClick = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, handler3, handler2);
+                    snapshot = current;
+                    EventHandler updated = (EventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<EventHandler>(ref this.onDblClick, updated, snapshot);
                 }
-                while (onDblClick != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -148,27 +148,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnMouseDownEventHandler handler2;
-                IiOdometerXEvents_OnMouseDownEventHandler onMouseDown = this.onMouseDown;
+                IiOdometerXEvents_OnMouseDownEventHandler snapshot;
+                IiOdometerXEvents_OnMouseDownEventHandler current = this.onMouseDown;
                 do
                 {
-                    handler2 = onMouseDown;
-                    IiOdometerXEvents_OnMouseDownEventHandler handler3 = (IiOdometerXEvents_OnMouseDownEventHandler) Delegate.Combine(handler2, value);
-                    onMouseDown = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseDownEventHandler>(ref this.onMouseDown, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnMouseDownEventHandler updated = (IiOdometerXEvents_OnMouseDownEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseDownEventHandler>(ref this.onMouseDown, updated, snapshot);
                 }
-                while (onMouseDown != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnMouseDownEventHandler handler2;
-                IiOdometerXEvents_OnMouseDownEventHandler onMouseDown = this.onMouseDown;
+                IiOdometerXEvents_OnMouseDownEventHandler snapshot;
+                IiOdometerXEvents_OnMouseDownEventHandler current = this.onMouseDown;
                 do
                 {
-                    handler2 = onMouseDown;
-                    IiOdometerXEvents_OnMouseDownEventHandler handler3 = (IiOdometerXEvents_OnMouseDownEventHandler) Delegate.Remove(handler2, value);
-                    onMouseDown = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseDownEventHandler>(ref this.onMouseDown, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnMouseDownEventHandler updated = (IiOdometerXEvents_OnMouseDownEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseDownEventHandler>(ref this.onMouseDown, updated, snapshot);
                 }
-                while (onMouseDown != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -176,27 +176,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnMouseMoveEventHandler handler2;
-                IiOdometerXEvents_OnMouseMoveEventHandler onMouseMove = this.onMouseMove;
+                IiOdometerXEvents_OnMouseMoveEventHandler snapshot;
+                IiOdometerXEvents_OnMouseMoveEventHandler current = this.onMouseMove;
                 do
                 {
-                    handler2 = onMouseMove;
-                    IiOdometerXEvents_OnMouseMoveEventHandler handler3 = (IiOdometerXEvents_OnMouseMoveEventHandler) Delegate.Combine(handler2, value);
-                    onMouseMove = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnMouseMoveEventHandler updated = (IiOdometerXEvents_OnMouseMoveEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, updated, snapshot);
                 }
-                while (onMouseMove != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnMouseMoveEventHandler handler2;
-                IiOdometerXEvents_OnMouseMoveEventHandler onMouseMove = this.onMouseMove;
+                IiOdometerXEvents_OnMouseMoveEventHandler snapshot;
+                IiOdometerXEvents_OnMouseMoveEventHandler current = this.onMouseMove;
                 do
                 {
-                    handler2 = onMouseMove;
-                    IiOdometerXEvents_OnMouseMoveEventHandler handler3 = (IiOdometerXEvents_OnMouseMoveEventHandler) Delegate.Remove(handler2, value);
-                    onMouseMove = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnMouseMoveEventHandler updated = (IiOdometerXEvents_OnMouseMoveEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseMoveEventHandler>(ref this.onMouseMove, updated, snapshot);
                 }
-                while (onMouseMove != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -204,27 +204,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnMouseUpEventHandler handler2;
-                IiOdometerXEvents_OnMouseUpEventHandler onMouseUp = this.onMouseUp;
+                IiOdometerXEvents_OnMouseUpEventHandler snapshot;
+                IiOdometerXEvents_OnMouseUpEventHandler current = this.onMouseUp;
                 do
                 {
-                    handler2 = onMouseUp;
-                    IiOdometerXEvents_OnMouseUpEventHandler handler3 = (IiOdometerXEvents_OnMouseUpEventHandler) Delegate.Combine(handler2, value);
-                    onMouseUp = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseUpEventHandler>(ref this.onMouseUp, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnMouseUpEventHandler updated = (IiOdometerXEvents_OnMouseUpEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseUpEventHandler>(ref this.onMouseUp, updated, snapshot);
                 }
-                while (onMouseUp != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnMouseUpEventHandler handler2;
-                IiOdometerXEvents_OnMouseUpEventHandler onMouseUp = this.onMouseUp;
+                IiOdometerXEvents_OnMouseUpEventHandler snapshot;
+                IiOdometerXEvents_OnMouseUpEventHandler current = this.onMouseUp;
                 do
                 {
-                    handler2 = onMouseUp;
-                    IiOdometerXEvents_OnMouseUpEventHandler handler3 = (IiOdometerXEvents_OnMouseUpEventHandler) Delegate.Remove(handler2, value);
-                    onMouseUp = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseUpEventHandler>(ref this.onMouseUp, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnMouseUpEventHandler updated = (IiOdometerXEvents_OnMouseUpEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnMouseUpEventHandler>(ref this.onMouseUp, updated, snapshot);
                 }
-                while (onMouseUp != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -232,27 +232,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnNewOPCDataEventHandler handler2;
-                IiOdometerXEvents_OnNewOPCDataEventHandler onNewOPCData = this.onNewOPCData;
+                IiOdometerXEvents_OnNewOPCDataEventHandler snapshot;
+                IiOdometerXEvents_OnNewOPCDataEventHandler current = this.onNewOPCData;
                 do
                 {
-                    handler2 = onNewOPCData;
-                    IiOdometerXEvents_OnNewOPCDataEventHandler handler3 = (IiOdometerXEvents_OnNewOPCDataEventHandler) Delegate.Combine(handler2, value);
-                    onNewOPCData = Interlocked.CompareExchange<IiOdometerXEvents_OnNewOPCDataEventHandler>(ref this.onNewOPCData, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnNewOPCDataEventHandler updated = (IiOdometerXEvents_OnNewOPCDataEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnNewOPCDataEventHandler>(ref this.onNewOPCData, updated, snapshot);
                 }
-                while (onNewOPCData != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnNewOPCDataEventHandler handler2;
-                IiOdometerXEvents_OnNewOPCDataEventHandler onNewOPCData = this.onNewOPCData;
+                IiOdometerXEvents_OnNewOPCDataEventHandler snapshot;
+                IiOdometerXEvents_OnNewOPCDataEventHandler current = this.onNewOPCData;
                 do
                 {
-                    handler2 = onNewOPCData;
-                    IiOdometerXEvents_OnNewOPCDataEventHandler handler3 = (IiOdometerXEvents_OnNewOPCDataEventHandler) Delegate.Remove(handler2, value);
-                    onNewOPCData = Interlocked.CompareExchange<IiOdometerXEvents_OnNewOPCDataEventHandler>(ref this.onNewOPCData, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnNewOPCDataEventHandler updated = (IiOdometerXEvents_OnNewOPCDataEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnNewOPCDataEventHandler>(ref this.onNewOPCData, updated, snapshot);
                 }
-                while (onNewOPCData != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -260,27 +260,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler handler2;
-                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler onBeforeNewOPCData = this.onBeforeNewOPCData;
+                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler snapshot;
+                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler current = this.onBeforeNewOPCData;
                 do
                 {
-                    handler2 = onBeforeNewOPCData;
-                    IiOdometerXEvents_OnBeforeNewOPCDataEventHandler handler3 = (IiOdometerXEvents_OnBeforeNewOPCDataEventHandler) Delegate.Combine(handler2, value);
-                    onBeforeNewOPCData = Interlocked.CompareExchange<IiOdometerXEvents_OnBeforeNewOPCDataEventHandler>(ref this.onBeforeNewOPCData, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnBeforeNewOPCDataEventHandler updated = (IiOdometerXEvents_OnBeforeNewOPCDataEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnBeforeNewOPCDataEventHandler>(ref this.onBeforeNewOPCData, updated, snapshot);
                 }
-                while (onBeforeNewOPCData != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler handler2;
-                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler onBeforeNewOPCData = this.onBeforeNewOPCData;
+                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler snapshot;
+                IiOdometerXEvents_OnBeforeNewOPCDataEventHandler current = this.onBeforeNewOPCData;
                 do
                 {
-                    handler2 = onBeforeNewOPCData;
-                    IiOdometerXEvents_OnBeforeNewOPCDataEventHandler handler3 = (IiOdometerXEvents_OnBeforeNewOPCDataEventHandler) Delegate.Remove(handler2, value);
-                    onBeforeNewOPCData = Interlocked.CompareExchange<IiOdometerXEvents_OnBeforeNewOPCDataEventHandler>(ref this.onBeforeNewOPCData, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnBeforeNewOPCDataEventHandler updated = (IiOdometerXEvents_OnBeforeNewOPCDataEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnBeforeNewOPCDataEventHandler>(ref this.onBeforeNewOPCData, updated, snapshot);
                 }
-                while (onBeforeNewOPCData != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -288,27 +288,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnKeyPressEventHandler handler2;
-                IiOdometerXEvents_OnKeyPressEventHandler onKeyPress = this.onKeyPress;
+                IiOdometerXEvents_OnKeyPressEventHandler snapshot;
+                IiOdometerXEvents_OnKeyPressEventHandler current = this.onKeyPress;
                 do
                 {
-                    handler2 = onKeyPress;
-                    IiOdometerXEvents_OnKeyPressEventHandler handler3 = (IiOdometerXEvents_OnKeyPressEventHandler) Delegate.Combine(handler2, value);
-                    onKeyPress = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyPressEventHandler>(ref this.onKeyPress, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnKeyPressEventHandler updated = (IiOdometerXEvents_OnKeyPressEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyPressEventHandler>(ref this.onKeyPress, updated, snapshot);
                 }
-                while (onKeyPress != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnKeyPressEventHandler handler2;
-                IiOdometerXEvents_OnKeyPressEventHandler onKeyPress = this.onKeyPress;
+                IiOdometerXEvents_OnKeyPressEventHandler snapshot;
+                IiOdometerXEvents_OnKeyPressEventHandler current = this.onKeyPress;
                 do
                 {
-                    handler2 = onKeyPress;
-                    IiOdometerXEvents_OnKeyPressEventHandler handler3 = (IiOdometerXEvents_OnKeyPressEventHandler) Delegate.Remove(handler2, value);
-                    onKeyPress = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyPressEventHandler>(ref this.onKeyPress, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnKeyPressEventHandler updated = (IiOdometerXEvents_OnKeyPressEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyPressEventHandler>(ref this.onKeyPress, updated, snapshot);
                 }
-                while (onKeyPress != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -316,27 +316,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnKeyDownEventHandler handler2;
-                IiOdometerXEvents_OnKeyDownEventHandler onKeyDown = this.onKeyDown;
+                IiOdometerXEvents_OnKeyDownEventHandler snapshot;
+                IiOdometerXEvents_OnKeyDownEventHandler current = this.onKeyDown;
                 do
                 {
-                    handler2 = onKeyDown;
-                    IiOdometerXEvents_OnKeyDownEventHandler handler3 = (IiOdometerXEvents_OnKeyDownEventHandler) Delegate.Combine(handler2, value);
-                    onKeyDown = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyDownEventHandler>(ref this.onKeyDown, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnKeyDownEventHandler updated = (IiOdometerXEvents_OnKeyDownEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyDownEventHandler>(ref this.onKeyDown, updated, snapshot);
                 }
-                while (onKeyDown != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnKeyDownEventHandler handler2;
-                IiOdometerXEvents_OnKeyDownEventHandler onKeyDown = this.onKeyDown;
+                IiOdometerXEvents_OnKeyDownEventHandler snapshot;
+                IiOdometerXEvents_OnKeyDownEventHandler current = this.onKeyDown;
                 do
                 {
-                    handler2 = onKeyDown;
-                    IiOdometerXEvents_OnKeyDownEventHandler handler3 = (IiOdometerXEvents_OnKeyDownEventHandler) Delegate.Remove(handler2, value);
-                    onKeyDown = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyDownEventHandler>(ref this.onKeyDown, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnKeyDownEventHandler updated = (IiOdometerXEvents_OnKeyDownEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyDownEventHandler>(ref this.onKeyDown, updated, snapshot);
                 }
-                while (onKeyDown != handler2);
+                while (current != snapshot);
             }
         }
 
@@ -344,27 +344,27 @@ namespace AxisAnalogLibrary
         {
             add
             {
-                IiOdometerXEvents_OnKeyUpEventHandler handler2;
-                IiOdometerXEvents_OnKeyUpEventHandler onKeyUp = this.onKeyUp;
+                IiOdometerXEvents_OnKeyUpEventHandler snapshot;
+                IiOdometerXEvents_OnKeyUpEventHandler current = this.onKeyUp;
                 do
                 {
-                    handler2 = onKeyUp;
-                    IiOdometerXEvents_OnKeyUpEventHandler handler3 = (IiOdometerXEvents_OnKeyUpEventHandler) Delegate.Combine(handler2, value);
-                    onKeyUp = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyUpEventHandler>(ref this.onKeyUp, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnKeyUpEventHandler updated = (IiOdometerXEvents_OnKeyUpEventHandler) Delegate.Combine(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyUpEventHandler>(ref this.onKeyUp, updated, snapshot);
                 }
-                while (onKeyUp != handler2);
+                while (current != snapshot);
             }
             remove
             {
-                IiOdometerXEvents_OnKeyUpEventHandler handler2;
-                IiOdometerXEvents_OnKeyUpEventHandler onKeyUp = this.onKeyUp;
+                IiOdometerXEvents_OnKeyUpEventHandler snapshot;
+                IiOdometerXEvents_OnKeyUpEventHandler current = this.onKeyUp;
                 do
                 {
-                    handler2 = onKeyUp;
-                    IiOdometerXEvents_OnKeyUpEventHandler handler3 = (IiOdometerXEvents_OnKeyUpEventHandler) Delegate.Remove(handler2, value);
-                    onKeyUp = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyUpEventHandler>(ref this.onKeyUp, handler3, handler2);
+                    snapshot = current;
+                    IiOdometerXEvents_OnKeyUpEventHandler updated = (IiOdometerXEvents_OnKeyUpEventHandler) Delegate.Remove(snapshot, value);
+                    current = Interlocked.CompareExchange<IiOdometerXEvents_OnKeyUpEventHandler>(ref this.onKeyUp, updated, snapshot);
                 }
-                while (onKeyUp != handler2);
+                while (current != snapshot);
             }
         }
 
